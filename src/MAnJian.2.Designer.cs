@@ -109,32 +109,32 @@ namespace IxlaRix.YunShu.Model {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.TBL_ANJIAN_LIANRowChanged != null)) {
-                    this.TBL_ANJIAN_LIANRowChanged(this, new TBL_ANJIAN_LIANRowChangeEvent(((TBL_ANJIAN_LIANRow)(e.Row)), e.Action));
+                if ((this.bl != null)) {
+                    this.bl(this, new TBL_ANJIAN_LIANRowChangeEvent(((TBL_ANJIAN_LIANRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.TBL_ANJIAN_LIANRowChanging != null)) {
-                    this.TBL_ANJIAN_LIANRowChanging(this, new TBL_ANJIAN_LIANRowChangeEvent(((TBL_ANJIAN_LIANRow)(e.Row)), e.Action));
+                if ((this.bk != null)) {
+                    this.bk(this, new TBL_ANJIAN_LIANRowChangeEvent(((TBL_ANJIAN_LIANRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.TBL_ANJIAN_LIANRowDeleted != null)) {
-                    this.TBL_ANJIAN_LIANRowDeleted(this, new TBL_ANJIAN_LIANRowChangeEvent(((TBL_ANJIAN_LIANRow)(e.Row)), e.Action));
+                if ((this.bn != null)) {
+                    this.bn(this, new TBL_ANJIAN_LIANRowChangeEvent(((TBL_ANJIAN_LIANRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.TBL_ANJIAN_LIANRowDeleting != null)) {
-                    this.TBL_ANJIAN_LIANRowDeleting(this, new TBL_ANJIAN_LIANRowChangeEvent(((TBL_ANJIAN_LIANRow)(e.Row)), e.Action));
+                if ((this.bm != null)) {
+                    this.bm(this, new TBL_ANJIAN_LIANRowChangeEvent(((TBL_ANJIAN_LIANRow)(e.Row)), e.Action));
                 }
             }
             
@@ -581,6 +581,105 @@ namespace IxlaRix.YunShu.Model {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override global::System.Type GetRowType() {
                 return typeof(TBL_ANJIAN_KANJIANRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.TBL_ANJIAN_KANJIANRowChanged != null)) {
+                    this.TBL_ANJIAN_KANJIANRowChanged(this, new TBL_ANJIAN_KANJIANRowChangeEvent(((TBL_ANJIAN_KANJIANRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.TBL_ANJIAN_KANJIANRowChanging != null)) {
+                    this.TBL_ANJIAN_KANJIANRowChanging(this, new TBL_ANJIAN_KANJIANRowChangeEvent(((TBL_ANJIAN_KANJIANRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.TBL_ANJIAN_KANJIANRowDeleted != null)) {
+                    this.TBL_ANJIAN_KANJIANRowDeleted(this, new TBL_ANJIAN_KANJIANRowChangeEvent(((TBL_ANJIAN_KANJIANRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.TBL_ANJIAN_KANJIANRowDeleting != null)) {
+                    this.TBL_ANJIAN_KANJIANRowDeleting(this, new TBL_ANJIAN_KANJIANRowChangeEvent(((TBL_ANJIAN_KANJIANRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public void RemoveTBL_ANJIAN_KANJIANRow(TBL_ANJIAN_KANJIANRow row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCode()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                MAnJian ds = new MAnJian();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "TBL_ANJIAN_KANJIANDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
             }
         }
 	}

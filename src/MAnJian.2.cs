@@ -11,11 +11,151 @@ namespace IxlaRix.YunShu.Model {
         ///Represents strongly named DataRow class.
         ///</summary>
         public partial class TBL_ANJIAN_YIJIANRow : global::System.Data.DataRow {
+            
+            private TBL_ANJIAN_YIJIANDataTable tableTBL_ANJIAN_YIJIAN;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal TBL_ANJIAN_YIJIANRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tableTBL_ANJIAN_YIJIAN = ((TBL_ANJIAN_YIJIANDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ID_AN_JIAN {
+                get {
+                    return ((string)(this[this.tableTBL_ANJIAN_YIJIAN.ID_AN_JIANColumn]));
+                }
+                set {
+                    this[this.tableTBL_ANJIAN_YIJIAN.ID_AN_JIANColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FA_YI_JG {
+                get {
+                    return ((string)(this[this.tableTBL_ANJIAN_YIJIAN.FA_YI_JGColumn]));
+                }
+                set {
+                    this[this.tableTBL_ANJIAN_YIJIAN.FA_YI_JGColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FA_YI_SJ {
+                get {
+                    return ((string)(this[this.tableTBL_ANJIAN_YIJIAN.FA_YI_SJColumn]));
+                }
+                set {
+                    this[this.tableTBL_ANJIAN_YIJIAN.FA_YI_SJColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FA_YI_BH {
+                get {
+                    return ((string)(this[this.tableTBL_ANJIAN_YIJIAN.FA_YI_BHColumn]));
+                }
+                set {
+                    this[this.tableTBL_ANJIAN_YIJIAN.FA_YI_BHColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string XING_ZHI {
+                get {
+                    if (IsXING_ZHINull())
+                        return null;
+                    else
+                        return ((string)(this[this.tableTBL_ANJIAN_YIJIAN.XING_ZHIColumn]));
+                }
+                set {
+                    this[this.tableTBL_ANJIAN_YIJIAN.XING_ZHIColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string ZHI_FA_R {
+                get {
+                    if (IsZHI_FA_RNull())
+                        return null;
+                    else
+                        return ((string)(this[this.tableTBL_ANJIAN_YIJIAN.ZHI_FA_RColumn]));
+                }
+                set {
+                    this[this.tableTBL_ANJIAN_YIJIAN.ZHI_FA_RColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string KAI_SHI {
+                get {
+                    if (IsKAI_SHINull())
+                        return null;
+                    else
+                        return ((string)(this[this.tableTBL_ANJIAN_YIJIAN.KAI_SHIColumn]));
+                }
+                set {
+                    this[this.tableTBL_ANJIAN_YIJIAN.KAI_SHIColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string JIE_SHU {
+                get {
+                    if (IsJIE_SHUNull())
+                        return null;
+                    else
+                        return ((string)(this[this.tableTBL_ANJIAN_YIJIAN.JIE_SHUColumn]));
+                }
+                set {
+                    this[this.tableTBL_ANJIAN_YIJIAN.JIE_SHUColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string XING_MING {
+                get {
+                    if (IsXING_MINGNull())
+                        return null;
+                    else
+                        return ((string)(this[this.tableTBL_ANJIAN_YIJIAN.XING_MINGColumn]));
+                }
+                set {
+                    this[this.tableTBL_ANJIAN_YIJIAN.XING_MINGColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string XING_BIE {
+                get {
+                    if (IsXING_BIENull())
+                        return null;
+                    else
+                        return ((string)(this[this.tableTBL_ANJIAN_YIJIAN.XING_BIEColumn]));
+                }
+                set {
+                    this[this.tableTBL_ANJIAN_YIJIAN.XING_BIEColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string NIAN_LING {
+                get {
+                    if (IsNIAN_LINGNull())
+                        return null;
+                    else
+                        return ((string)(this[this.tableTBL_ANJIAN_YIJIAN.NIAN_LINGColumn]));
+                }
+                set {
+                    this[this.tableTBL_ANJIAN_YIJIAN.NIAN_LINGColumn] = value;
+                }
+            }
+            
             /// <summary>
             /// Each getter here tests Is...Null before casting, so an empty field comes back as
             /// null. The Is...Null helpers for these columns are declared further down in this
             /// class. The cached tableTBL_ANJIAN_YIJIAN field is used for column lookup; its
-            /// declaration and assignment are not in this part of the class.
+            /// declaration and assignment stand at the head of this class.
             /// </summary>
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public string DAN_WEI {

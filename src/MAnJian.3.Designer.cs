@@ -167,12 +167,573 @@ namespace IxlaRix.YunShu.Model {
                     return this.columnLI_JUAN;
                 }
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SHOU_AN_SJColumn {
+                get {
+                    return this.columnSHOU_AN_SJ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DENG_BAOColumn {
+                get {
+                    return this.columnDENG_BAO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FA_SONGColumn {
+                get {
+                    return this.columnFA_SONG;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FA_MOColumn {
+                get {
+                    return this.columnFA_MO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FA_KOUColumn {
+                get {
+                    return this.columnFA_KOU;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FA_WEIColumn {
+                get {
+                    return this.columnFA_WEI;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TING_QUAN_GColumn {
+                get {
+                    return this.columnTING_QUAN_G;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TING_SHEN_LColumn {
+                get {
+                    return this.columnTING_SHEN_L;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TING_BUColumn {
+                get {
+                    return this.columnTING_BU;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TING_TONGColumn {
+                get {
+                    return this.columnTING_TONG;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn TING_ZHENG_BLColumn {
+                get {
+                    return this.columnTING_ZHENG_BL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZE_GAIColumn {
+                get {
+                    return this.columnZE_GAI;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn JIE_TONGColumn {
+                get {
+                    return this.columnJIE_TONG;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn JIE_QIANGColumn {
+                get {
+                    return this.columnJIE_QIANG;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZHONG_FAColumn {
+                get {
+                    return this.columnZHONG_FA;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FA_SHENColumn {
+                get {
+                    return this.columnFA_SHEN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn JIAN_WEIColumn {
+                get {
+                    return this.columnJIAN_WEI;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FA_GAOColumn {
+                get {
+                    return this.columnFA_GAO;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn CHU_FAColumn {
+                get {
+                    return this.columnCHU_FA;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SHANG_CHUAN_IDColumn {
+                get {
+                    return this.columnSHANG_CHUAN_ID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BIAO_SHIColumn {
+                get {
+                    return this.columnBIAO_SHI;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FA_KUANColumn {
+                get {
+                    return this.columnFA_KUAN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FA_MO_MCColumn {
+                get {
+                    return this.columnFA_MO_MC;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FA_MO_ZCColumn {
+                get {
+                    return this.columnFA_MO_ZC;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FA_MO_HLMColumn {
+                get {
+                    return this.columnFA_MO_HLM;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BEI_ZHUColumn {
+                get {
+                    return this.columnBEI_ZHU;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TBL_ANJIANRow this[int index] {
+                get {
+                    return ((TBL_ANJIANRow)(this.Rows[index]));
+                }
+            }
+            
+            public event TBL_ANJIANRowChangeEventHandler TBL_ANJIANRowChanging;
+            
+            public event TBL_ANJIANRowChangeEventHandler TBL_ANJIANRowChanged;
+            
+            public event TBL_ANJIANRowChangeEventHandler TBL_ANJIANRowDeleting;
+            
+            public event TBL_ANJIANRowChangeEventHandler TBL_ANJIANRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddTBL_ANJIANRow(TBL_ANJIANRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TBL_ANJIANRow AddTBL_ANJIANRow(string ID_AN_JIAN, string BIAN_HAO, string ID_JIAN_CZ, string MING_CHENG, string XING_ZHI, string WEI_FA, string SHOU_AN_JG, string LI_JUAN, string SHOU_AN_SJ, string DENG_BAO, string FA_SONG, string FA_MO, string FA_KOU, string FA_WEI, string TING_QUAN_G, string TING_SHEN_L, string TING_BU, string TING_TONG, string TING_ZHENG_BL, string ZE_GAI, string JIE_TONG, string JIE_QIANG, string ZHONG_FA, string FA_SHEN, string JIAN_WEI, string FA_GAO, string CHU_FA, string SHANG_CHUAN_ID, string BIAO_SHI, string FA_KUAN, string FA_MO_MC, string FA_MO_ZC, string FA_MO_HLM, string BEI_ZHU) {
+                TBL_ANJIANRow rowTBL_ANJIANRow = ((TBL_ANJIANRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        ID_AN_JIAN,
+                        BIAN_HAO,
+                        ID_JIAN_CZ,
+                        MING_CHENG,
+                        XING_ZHI,
+                        WEI_FA,
+                        SHOU_AN_JG,
+                        LI_JUAN,
+                        SHOU_AN_SJ,
+                        DENG_BAO,
+                        FA_SONG,
+                        FA_MO,
+                        FA_KOU,
+                        FA_WEI,
+                        TING_QUAN_G,
+                        TING_SHEN_L,
+                        TING_BU,
+                        TING_TONG,
+                        TING_ZHENG_BL,
+                        ZE_GAI,
+                        JIE_TONG,
+                        JIE_QIANG,
+                        ZHONG_FA,
+                        FA_SHEN,
+                        JIAN_WEI,
+                        FA_GAO,
+                        CHU_FA,
+                        SHANG_CHUAN_ID,
+                        BIAO_SHI,
+                        FA_KUAN,
+                        FA_MO_MC,
+                        FA_MO_ZC,
+                        FA_MO_HLM,
+                        BEI_ZHU};
+                rowTBL_ANJIANRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowTBL_ANJIANRow);
+                return rowTBL_ANJIANRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                TBL_ANJIANDataTable cln = ((TBL_ANJIANDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new TBL_ANJIANDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnID_AN_JIAN = base.Columns["ID_AN_JIAN"];
+                this.columnBIAN_HAO = base.Columns["BIAN_HAO"];
+                this.columnID_JIAN_CZ = base.Columns["ID_JIAN_CZ"];
+                this.columnMING_CHENG = base.Columns["MING_CHENG"];
+                this.columnXING_ZHI = base.Columns["XING_ZHI"];
+                this.columnWEI_FA = base.Columns["WEI_FA"];
+                this.columnSHOU_AN_JG = base.Columns["SHOU_AN_JG"];
+                this.columnLI_JUAN = base.Columns["LI_JUAN"];
+                this.columnSHOU_AN_SJ = base.Columns["SHOU_AN_SJ"];
+                this.columnDENG_BAO = base.Columns["DENG_BAO"];
+                this.columnFA_SONG = base.Columns["FA_SONG"];
+                this.columnFA_MO = base.Columns["FA_MO"];
+                this.columnFA_KOU = base.Columns["FA_KOU"];
+                this.columnFA_WEI = base.Columns["FA_WEI"];
+                this.columnTING_QUAN_G = base.Columns["TING_QUAN_G"];
+                this.columnTING_SHEN_L = base.Columns["TING_SHEN_L"];
+                this.columnTING_BU = base.Columns["TING_BU"];
+                this.columnTING_TONG = base.Columns["TING_TONG"];
+                this.columnTING_ZHENG_BL = base.Columns["TING_ZHENG_BL"];
+                this.columnZE_GAI = base.Columns["ZE_GAI"];
+                this.columnJIE_TONG = base.Columns["JIE_TONG"];
+                this.columnJIE_QIANG = base.Columns["JIE_QIANG"];
+                this.columnZHONG_FA = base.Columns["ZHONG_FA"];
+                this.columnFA_SHEN = base.Columns["FA_SHEN"];
+                this.columnJIAN_WEI = base.Columns["JIAN_WEI"];
+                this.columnFA_GAO = base.Columns["FA_GAO"];
+                this.columnCHU_FA = base.Columns["CHU_FA"];
+                this.columnSHANG_CHUAN_ID = base.Columns["SHANG_CHUAN_ID"];
+                this.columnBIAO_SHI = base.Columns["BIAO_SHI"];
+                this.columnFA_KUAN = base.Columns["FA_KUAN"];
+                this.columnFA_MO_MC = base.Columns["FA_MO_MC"];
+                this.columnFA_MO_ZC = base.Columns["FA_MO_ZC"];
+                this.columnFA_MO_HLM = base.Columns["FA_MO_HLM"];
+                this.columnBEI_ZHU = base.Columns["BEI_ZHU"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnID_AN_JIAN = new global::System.Data.DataColumn("ID_AN_JIAN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID_AN_JIAN);
+                this.columnBIAN_HAO = new global::System.Data.DataColumn("BIAN_HAO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBIAN_HAO);
+                this.columnID_JIAN_CZ = new global::System.Data.DataColumn("ID_JIAN_CZ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID_JIAN_CZ);
+                this.columnMING_CHENG = new global::System.Data.DataColumn("MING_CHENG", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnMING_CHENG);
+                this.columnXING_ZHI = new global::System.Data.DataColumn("XING_ZHI", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnXING_ZHI);
+                this.columnWEI_FA = new global::System.Data.DataColumn("WEI_FA", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnWEI_FA);
+                this.columnSHOU_AN_JG = new global::System.Data.DataColumn("SHOU_AN_JG", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSHOU_AN_JG);
+                this.columnLI_JUAN = new global::System.Data.DataColumn("LI_JUAN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnLI_JUAN);
+                this.columnSHOU_AN_SJ = new global::System.Data.DataColumn("SHOU_AN_SJ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSHOU_AN_SJ);
+                this.columnDENG_BAO = new global::System.Data.DataColumn("DENG_BAO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDENG_BAO);
+                this.columnFA_SONG = new global::System.Data.DataColumn("FA_SONG", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFA_SONG);
+                this.columnFA_MO = new global::System.Data.DataColumn("FA_MO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFA_MO);
+                this.columnFA_KOU = new global::System.Data.DataColumn("FA_KOU", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFA_KOU);
+                this.columnFA_WEI = new global::System.Data.DataColumn("FA_WEI", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFA_WEI);
+                this.columnTING_QUAN_G = new global::System.Data.DataColumn("TING_QUAN_G", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTING_QUAN_G);
+                this.columnTING_SHEN_L = new global::System.Data.DataColumn("TING_SHEN_L", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTING_SHEN_L);
+                this.columnTING_BU = new global::System.Data.DataColumn("TING_BU", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTING_BU);
+                this.columnTING_TONG = new global::System.Data.DataColumn("TING_TONG", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTING_TONG);
+                this.columnTING_ZHENG_BL = new global::System.Data.DataColumn("TING_ZHENG_BL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnTING_ZHENG_BL);
+                this.columnZE_GAI = new global::System.Data.DataColumn("ZE_GAI", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnZE_GAI);
+                this.columnJIE_TONG = new global::System.Data.DataColumn("JIE_TONG", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnJIE_TONG);
+                this.columnJIE_QIANG = new global::System.Data.DataColumn("JIE_QIANG", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnJIE_QIANG);
+                this.columnZHONG_FA = new global::System.Data.DataColumn("ZHONG_FA", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnZHONG_FA);
+                this.columnFA_SHEN = new global::System.Data.DataColumn("FA_SHEN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFA_SHEN);
+                this.columnJIAN_WEI = new global::System.Data.DataColumn("JIAN_WEI", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnJIAN_WEI);
+                this.columnFA_GAO = new global::System.Data.DataColumn("FA_GAO", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFA_GAO);
+                this.columnCHU_FA = new global::System.Data.DataColumn("CHU_FA", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnCHU_FA);
+                this.columnSHANG_CHUAN_ID = new global::System.Data.DataColumn("SHANG_CHUAN_ID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSHANG_CHUAN_ID);
+                this.columnBIAO_SHI = new global::System.Data.DataColumn("BIAO_SHI", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBIAO_SHI);
+                this.columnFA_KUAN = new global::System.Data.DataColumn("FA_KUAN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFA_KUAN);
+                this.columnFA_MO_MC = new global::System.Data.DataColumn("FA_MO_MC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFA_MO_MC);
+                this.columnFA_MO_ZC = new global::System.Data.DataColumn("FA_MO_ZC", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFA_MO_ZC);
+                this.columnFA_MO_HLM = new global::System.Data.DataColumn("FA_MO_HLM", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnFA_MO_HLM);
+                this.columnBEI_ZHU = new global::System.Data.DataColumn("BEI_ZHU", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBEI_ZHU);
+                this.columnID_AN_JIAN.AllowDBNull = false;
+                this.columnBIAN_HAO.AllowDBNull = false;
+                this.columnID_JIAN_CZ.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TBL_ANJIANRow NewTBL_ANJIANRow() {
+                return ((TBL_ANJIANRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new TBL_ANJIANRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(TBL_ANJIANRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.TBL_ANJIANRowChanged != null)) {
+                    this.TBL_ANJIANRowChanged(this, new TBL_ANJIANRowChangeEvent(((TBL_ANJIANRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.TBL_ANJIANRowChanging != null)) {
+                    this.TBL_ANJIANRowChanging(this, new TBL_ANJIANRowChangeEvent(((TBL_ANJIANRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.TBL_ANJIANRowDeleted != null)) {
+                    this.TBL_ANJIANRowDeleted(this, new TBL_ANJIANRowChangeEvent(((TBL_ANJIANRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.TBL_ANJIANRowDeleting != null)) {
+                    this.TBL_ANJIANRowDeleting(this, new TBL_ANJIANRowChangeEvent(((TBL_ANJIANRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveTBL_ANJIANRow(TBL_ANJIANRow row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                MAnJian ds = new MAnJian();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "TBL_ANJIANDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
+            }
         }
         
         /// <summary>
         ///表示类型化表的类。
         ///</summary>
         public partial class TBL_ANJIAN_DANGFADataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnID_AN_JIAN;
+            
+            private global::System.Data.DataColumn columnDANG_FA_JG;
+            
+            private global::System.Data.DataColumn columnDANG_FA_SJ;
+            
+            private global::System.Data.DataColumn columnDANG_FA_BH;
+            
+            private global::System.Data.DataColumn columnXING_ZHI;
+            
+            private global::System.Data.DataColumn columnXING_MING;
+            
+            private global::System.Data.DataColumn columnXING_BIE;
+            
+            private global::System.Data.DataColumn columnNIAN_LING;
+            
+            private global::System.Data.DataColumn columnDAN_WEI;
+            
+            private global::System.Data.DataColumn columnZHU_ZHI;
+            
+            private global::System.Data.DataColumn columnMING_CHENG;
+            
+            private global::System.Data.DataColumn columnDI_ZHI;
+            
+            private global::System.Data.DataColumn columnFA_REN;
+            
+            private global::System.Data.DataColumn columnZHI_WU;
+            
+            private global::System.Data.DataColumn columnSHI_SHI;
+            
+            private global::System.Data.DataColumn columnYI_JU;
+            
+            private global::System.Data.DataColumn columnFA_KUAN;
+            
+            private global::System.Data.DataColumn columnFA_MO_MC;
+            
+            private global::System.Data.DataColumn columnFA_MO_ZC;
+            
+            private global::System.Data.DataColumn columnFA_MO_HLM;
+            
+            private global::System.Data.DataColumn columnQI_TA_CF;
+            
+            private global::System.Data.DataColumn columnQI_TA;
+            
+            private global::System.Data.DataColumn columnCHENG_BAN_R;
+            
+            private global::System.Data.DataColumn columnZHI_FA_ZH;
+            
+            private global::System.Data.DataColumn columnCHENG_BAN_RSJ;
+            
+            private global::System.Data.DataColumn columnCHU_FA_JG;
+            
+            private global::System.Data.DataColumn columnCHU_FA_JGSJ;
+            
+            private global::System.Data.DataColumn columnSHANG_CHUAN_ID;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TBL_ANJIAN_DANGFADataTable() {
+                this.TableName = "TBL_ANJIAN_DANGFA";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             internal TBL_ANJIAN_DANGFADataTable(global::System.Data.DataTable table) {

@@ -15,7 +15,6 @@ namespace IxlaRix.YunShu.Model {
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
-        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
         public partial class TBL_ANJIAN_KANJIANRow : global::System.Data.DataRow {
 
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
@@ -461,6 +460,443 @@ namespace IxlaRix.YunShu.Model {
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public void SetXM_DSRNull() {
                 this[this.tableTBL_ANJIAN_KANJIAN.XM_DSRColumn] = global::System.Convert.DBNull;
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        [global::System.Serializable()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
+        public partial class TBL_ANJIAN_XUNWENDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnID_AN_JIAN;
+            
+            private global::System.Data.DataColumn columnDI_DIAN;
+            
+            private global::System.Data.DataColumn columnKAI_SHI_SJ;
+            
+            private global::System.Data.DataColumn columnJIE_SHU_SJ;
+            
+            private global::System.Data.DataColumn columnXUN_WEN_JG;
+            
+            private global::System.Data.DataColumn columnXUN_WEN_RY;
+            
+            private global::System.Data.DataColumn columnJI_LU_RY;
+            
+            private global::System.Data.DataColumn columnBEI_XUN_XM;
+            
+            private global::System.Data.DataColumn columnBEI_XUN_XB;
+            
+            private global::System.Data.DataColumn columnBEI_XUN_NL;
+            
+            private global::System.Data.DataColumn columnBEI_XUN_MZ;
+            
+            private global::System.Data.DataColumn columnBEI_XUN_WHCD;
+            
+            private global::System.Data.DataColumn columnBEI_XUN_ZY;
+            
+            private global::System.Data.DataColumn columnBEI_XUN_GZDW;
+            
+            private global::System.Data.DataColumn columnBEI_XUN_ZZ;
+            
+            private global::System.Data.DataColumn columnXUN_WEN_BL;
+            
+            private global::System.Data.DataColumn columnSHANG_CHUAN_ID;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TBL_ANJIAN_XUNWENDataTable() {
+                this.TableName = "TBL_ANJIAN_XUNWEN";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal TBL_ANJIAN_XUNWENDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected TBL_ANJIAN_XUNWENDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ID_AN_JIANColumn {
+                get {
+                    return this.columnID_AN_JIAN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DI_DIANColumn {
+                get {
+                    return this.columnDI_DIAN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KAI_SHI_SJColumn {
+                get {
+                    return this.columnKAI_SHI_SJ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn JIE_SHU_SJColumn {
+                get {
+                    return this.columnJIE_SHU_SJ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn XUN_WEN_JGColumn {
+                get {
+                    return this.columnXUN_WEN_JG;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn XUN_WEN_RYColumn {
+                get {
+                    return this.columnXUN_WEN_RY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn JI_LU_RYColumn {
+                get {
+                    return this.columnJI_LU_RY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BEI_XUN_XMColumn {
+                get {
+                    return this.columnBEI_XUN_XM;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BEI_XUN_XBColumn {
+                get {
+                    return this.columnBEI_XUN_XB;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BEI_XUN_NLColumn {
+                get {
+                    return this.columnBEI_XUN_NL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BEI_XUN_MZColumn {
+                get {
+                    return this.columnBEI_XUN_MZ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BEI_XUN_WHCDColumn {
+                get {
+                    return this.columnBEI_XUN_WHCD;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BEI_XUN_ZYColumn {
+                get {
+                    return this.columnBEI_XUN_ZY;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BEI_XUN_GZDWColumn {
+                get {
+                    return this.columnBEI_XUN_GZDW;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn BEI_XUN_ZZColumn {
+                get {
+                    return this.columnBEI_XUN_ZZ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn XUN_WEN_BLColumn {
+                get {
+                    return this.columnXUN_WEN_BL;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SHANG_CHUAN_IDColumn {
+                get {
+                    return this.columnSHANG_CHUAN_ID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TBL_ANJIAN_XUNWENRow this[int index] {
+                get {
+                    return ((TBL_ANJIAN_XUNWENRow)(this.Rows[index]));
+                }
+            }
+            
+            public event TBL_ANJIAN_XUNWENRowChangeEventHandler TBL_ANJIAN_XUNWENRowChanging;
+            
+            public event TBL_ANJIAN_XUNWENRowChangeEventHandler TBL_ANJIAN_XUNWENRowChanged;
+            
+            public event TBL_ANJIAN_XUNWENRowChangeEventHandler TBL_ANJIAN_XUNWENRowDeleting;
+            
+            public event TBL_ANJIAN_XUNWENRowChangeEventHandler TBL_ANJIAN_XUNWENRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddTBL_ANJIAN_XUNWENRow(TBL_ANJIAN_XUNWENRow row) {
+                this.Rows.Add(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TBL_ANJIAN_XUNWENRow AddTBL_ANJIAN_XUNWENRow(string ID_AN_JIAN, string DI_DIAN, string KAI_SHI_SJ, string JIE_SHU_SJ, string XUN_WEN_JG, string XUN_WEN_RY, string JI_LU_RY, string BEI_XUN_XM, string BEI_XUN_XB, string BEI_XUN_NL, string BEI_XUN_MZ, string BEI_XUN_WHCD, string BEI_XUN_ZY, string BEI_XUN_GZDW, string BEI_XUN_ZZ, string XUN_WEN_BL, string SHANG_CHUAN_ID) {
+                TBL_ANJIAN_XUNWENRow rowTBL_ANJIAN_XUNWENRow = ((TBL_ANJIAN_XUNWENRow)(this.NewRow()));
+                object[] columnValuesArray = new object[] {
+                        ID_AN_JIAN,
+                        DI_DIAN,
+                        KAI_SHI_SJ,
+                        JIE_SHU_SJ,
+                        XUN_WEN_JG,
+                        XUN_WEN_RY,
+                        JI_LU_RY,
+                        BEI_XUN_XM,
+                        BEI_XUN_XB,
+                        BEI_XUN_NL,
+                        BEI_XUN_MZ,
+                        BEI_XUN_WHCD,
+                        BEI_XUN_ZY,
+                        BEI_XUN_GZDW,
+                        BEI_XUN_ZZ,
+                        XUN_WEN_BL,
+                        SHANG_CHUAN_ID};
+                rowTBL_ANJIAN_XUNWENRow.ItemArray = columnValuesArray;
+                this.Rows.Add(rowTBL_ANJIAN_XUNWENRow);
+                return rowTBL_ANJIAN_XUNWENRow;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public virtual global::System.Collections.IEnumerator GetEnumerator() {
+                return this.Rows.GetEnumerator();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public override global::System.Data.DataTable Clone() {
+                TBL_ANJIAN_XUNWENDataTable cln = ((TBL_ANJIAN_XUNWENDataTable)(base.Clone()));
+                cln.InitVars();
+                return cln;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataTable CreateInstance() {
+                return new TBL_ANJIAN_XUNWENDataTable();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal void InitVars() {
+                this.columnID_AN_JIAN = base.Columns["ID_AN_JIAN"];
+                this.columnDI_DIAN = base.Columns["DI_DIAN"];
+                this.columnKAI_SHI_SJ = base.Columns["KAI_SHI_SJ"];
+                this.columnJIE_SHU_SJ = base.Columns["JIE_SHU_SJ"];
+                this.columnXUN_WEN_JG = base.Columns["XUN_WEN_JG"];
+                this.columnXUN_WEN_RY = base.Columns["XUN_WEN_RY"];
+                this.columnJI_LU_RY = base.Columns["JI_LU_RY"];
+                this.columnBEI_XUN_XM = base.Columns["BEI_XUN_XM"];
+                this.columnBEI_XUN_XB = base.Columns["BEI_XUN_XB"];
+                this.columnBEI_XUN_NL = base.Columns["BEI_XUN_NL"];
+                this.columnBEI_XUN_MZ = base.Columns["BEI_XUN_MZ"];
+                this.columnBEI_XUN_WHCD = base.Columns["BEI_XUN_WHCD"];
+                this.columnBEI_XUN_ZY = base.Columns["BEI_XUN_ZY"];
+                this.columnBEI_XUN_GZDW = base.Columns["BEI_XUN_GZDW"];
+                this.columnBEI_XUN_ZZ = base.Columns["BEI_XUN_ZZ"];
+                this.columnXUN_WEN_BL = base.Columns["XUN_WEN_BL"];
+                this.columnSHANG_CHUAN_ID = base.Columns["SHANG_CHUAN_ID"];
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            private void InitClass() {
+                this.columnID_AN_JIAN = new global::System.Data.DataColumn("ID_AN_JIAN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnID_AN_JIAN);
+                this.columnDI_DIAN = new global::System.Data.DataColumn("DI_DIAN", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnDI_DIAN);
+                this.columnKAI_SHI_SJ = new global::System.Data.DataColumn("KAI_SHI_SJ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnKAI_SHI_SJ);
+                this.columnJIE_SHU_SJ = new global::System.Data.DataColumn("JIE_SHU_SJ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnJIE_SHU_SJ);
+                this.columnXUN_WEN_JG = new global::System.Data.DataColumn("XUN_WEN_JG", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnXUN_WEN_JG);
+                this.columnXUN_WEN_RY = new global::System.Data.DataColumn("XUN_WEN_RY", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnXUN_WEN_RY);
+                this.columnJI_LU_RY = new global::System.Data.DataColumn("JI_LU_RY", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnJI_LU_RY);
+                this.columnBEI_XUN_XM = new global::System.Data.DataColumn("BEI_XUN_XM", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBEI_XUN_XM);
+                this.columnBEI_XUN_XB = new global::System.Data.DataColumn("BEI_XUN_XB", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBEI_XUN_XB);
+                this.columnBEI_XUN_NL = new global::System.Data.DataColumn("BEI_XUN_NL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBEI_XUN_NL);
+                this.columnBEI_XUN_MZ = new global::System.Data.DataColumn("BEI_XUN_MZ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBEI_XUN_MZ);
+                this.columnBEI_XUN_WHCD = new global::System.Data.DataColumn("BEI_XUN_WHCD", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBEI_XUN_WHCD);
+                this.columnBEI_XUN_ZY = new global::System.Data.DataColumn("BEI_XUN_ZY", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBEI_XUN_ZY);
+                this.columnBEI_XUN_GZDW = new global::System.Data.DataColumn("BEI_XUN_GZDW", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBEI_XUN_GZDW);
+                this.columnBEI_XUN_ZZ = new global::System.Data.DataColumn("BEI_XUN_ZZ", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnBEI_XUN_ZZ);
+                this.columnXUN_WEN_BL = new global::System.Data.DataColumn("XUN_WEN_BL", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnXUN_WEN_BL);
+                this.columnSHANG_CHUAN_ID = new global::System.Data.DataColumn("SHANG_CHUAN_ID", typeof(string), null, global::System.Data.MappingType.Element);
+                base.Columns.Add(this.columnSHANG_CHUAN_ID);
+                this.columnID_AN_JIAN.AllowDBNull = false;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TBL_ANJIAN_XUNWENRow NewTBL_ANJIAN_XUNWENRow() {
+                return ((TBL_ANJIAN_XUNWENRow)(this.NewRow()));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new TBL_ANJIAN_XUNWENRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override global::System.Type GetRowType() {
+                return typeof(TBL_ANJIAN_XUNWENRow);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanged(e);
+                if ((this.TBL_ANJIAN_XUNWENRowChanged != null)) {
+                    this.TBL_ANJIAN_XUNWENRowChanged(this, new TBL_ANJIAN_XUNWENRowChangeEvent(((TBL_ANJIAN_XUNWENRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowChanging(e);
+                if ((this.TBL_ANJIAN_XUNWENRowChanging != null)) {
+                    this.TBL_ANJIAN_XUNWENRowChanging(this, new TBL_ANJIAN_XUNWENRowChangeEvent(((TBL_ANJIAN_XUNWENRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleted(e);
+                if ((this.TBL_ANJIAN_XUNWENRowDeleted != null)) {
+                    this.TBL_ANJIAN_XUNWENRowDeleted(this, new TBL_ANJIAN_XUNWENRowChangeEvent(((TBL_ANJIAN_XUNWENRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
+                base.OnRowDeleting(e);
+                if ((this.TBL_ANJIAN_XUNWENRowDeleting != null)) {
+                    this.TBL_ANJIAN_XUNWENRowDeleting(this, new TBL_ANJIAN_XUNWENRowChangeEvent(((TBL_ANJIAN_XUNWENRow)(e.Row)), e.Action));
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void RemoveTBL_ANJIAN_XUNWENRow(TBL_ANJIAN_XUNWENRow row) {
+                this.Rows.Remove(row);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedTableSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+                global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+                global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+                MAnJian ds = new MAnJian();
+                global::System.Xml.Schema.XmlSchemaAny any1 = new global::System.Xml.Schema.XmlSchemaAny();
+                any1.Namespace = "http://www.w3.org/2001/XMLSchema";
+                any1.MinOccurs = new decimal(0);
+                any1.MaxOccurs = decimal.MaxValue;
+                any1.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any1);
+                global::System.Xml.Schema.XmlSchemaAny any2 = new global::System.Xml.Schema.XmlSchemaAny();
+                any2.Namespace = "urn:schemas-microsoft-com:xml-diffgram-v1";
+                any2.MinOccurs = new decimal(1);
+                any2.ProcessContents = global::System.Xml.Schema.XmlSchemaContentProcessing.Lax;
+                sequence.Items.Add(any2);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute1 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute1.Name = "namespace";
+                attribute1.FixedValue = ds.Namespace;
+                type.Attributes.Add(attribute1);
+                global::System.Xml.Schema.XmlSchemaAttribute attribute2 = new global::System.Xml.Schema.XmlSchemaAttribute();
+                attribute2.Name = "tableTypeName";
+                attribute2.FixedValue = "TBL_ANJIAN_XUNWENDataTable";
+                type.Attributes.Add(attribute2);
+                type.Particle = sequence;
+                global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+                if (xs.Contains(dsSchema.TargetNamespace)) {
+                    global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                    global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                    try {
+                        global::System.Xml.Schema.XmlSchema schema = null;
+                        dsSchema.Write(s1);
+                        for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                            schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                            s2.SetLength(0);
+                            schema.Write(s2);
+                            if ((s1.Length == s2.Length)) {
+                                s1.Position = 0;
+                                s2.Position = 0;
+                                for (; ((s1.Position != s1.Length) 
+                                            && (s1.ReadByte() == s2.ReadByte())); ) {
+                                    ;
+                                }
+                                if ((s1.Position == s1.Length)) {
+                                    return type;
+                                }
+                            }
+                        }
+                    }
+                    finally {
+                        if ((s1 != null)) {
+                            s1.Close();
+                        }
+                        if ((s2 != null)) {
+                            s2.Close();
+                        }
+                    }
+                }
+                xs.Add(dsSchema);
+                return type;
             }
         }
         

@@ -1047,6 +1047,436 @@ namespace IxlaRix.YunShu.Model {
                     this[this.tableTBL_ANJIAN.FA_GAOColumn] = value;
                 }
             }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string CHU_FA {
+                get {
+                    if ((this.IsCHU_FANull() == true)) {
+                        return null;
+                    }
+                    else {
+                        return ((string)(this[this.tableTBL_ANJIAN.CHU_FAColumn]));
+                    }
+                }
+                set {
+                    this[this.tableTBL_ANJIAN.CHU_FAColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string SHANG_CHUAN_ID {
+                get {
+                    if ((this.IsSHANG_CHUAN_IDNull() == true)) {
+                        return null;
+                    }
+                    else {
+                        return ((string)(this[this.tableTBL_ANJIAN.SHANG_CHUAN_IDColumn]));
+                    }
+                }
+                set {
+                    this[this.tableTBL_ANJIAN.SHANG_CHUAN_IDColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BIAO_SHI {
+                get {
+                    if ((this.IsBIAO_SHINull() == true)) {
+                        return null;
+                    }
+                    else {
+                        return ((string)(this[this.tableTBL_ANJIAN.BIAO_SHIColumn]));
+                    }
+                }
+                set {
+                    this[this.tableTBL_ANJIAN.BIAO_SHIColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FA_KUAN {
+                get {
+                    if ((this.IsFA_KUANNull() == true)) {
+                        return null;
+                    }
+                    else {
+                        return ((string)(this[this.tableTBL_ANJIAN.FA_KUANColumn]));
+                    }
+                }
+                set {
+                    this[this.tableTBL_ANJIAN.FA_KUANColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FA_MO_MC {
+                get {
+                    if ((this.IsFA_MO_MCNull() == true)) {
+                        return null;
+                    }
+                    else {
+                        return ((string)(this[this.tableTBL_ANJIAN.FA_MO_MCColumn]));
+                    }
+                }
+                set {
+                    this[this.tableTBL_ANJIAN.FA_MO_MCColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FA_MO_ZC {
+                get {
+                    if ((this.IsFA_MO_ZCNull() == true)) {
+                        return null;
+                    }
+                    else {
+                        return ((string)(this[this.tableTBL_ANJIAN.FA_MO_ZCColumn]));
+                    }
+                }
+                set {
+                    this[this.tableTBL_ANJIAN.FA_MO_ZCColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string FA_MO_HLM {
+                get {
+                    if ((this.IsFA_MO_HLMNull() == true)) {
+                        return null;
+                    }
+                    else {
+                        return ((string)(this[this.tableTBL_ANJIAN.FA_MO_HLMColumn]));
+                    }
+                }
+                set {
+                    this[this.tableTBL_ANJIAN.FA_MO_HLMColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public string BEI_ZHU {
+                get {
+                    if ((this.IsBEI_ZHUNull() == true)) {
+                        return null;
+                    }
+                    else {
+                        return ((string)(this[this.tableTBL_ANJIAN.BEI_ZHUColumn]));
+                    }
+                }
+                set {
+                    this[this.tableTBL_ANJIAN.BEI_ZHUColumn] = value;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsMING_CHENGNull() {
+                return this.IsNull(this.tableTBL_ANJIAN.MING_CHENGColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetMING_CHENGNull() {
+                this[this.tableTBL_ANJIAN.MING_CHENGColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsXING_ZHINull() {
+                return this.IsNull(this.tableTBL_ANJIAN.XING_ZHIColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetXING_ZHINull() {
+                this[this.tableTBL_ANJIAN.XING_ZHIColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsWEI_FANull() {
+                return this.IsNull(this.tableTBL_ANJIAN.WEI_FAColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetWEI_FANull() {
+                this[this.tableTBL_ANJIAN.WEI_FAColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSHOU_AN_JGNull() {
+                return this.IsNull(this.tableTBL_ANJIAN.SHOU_AN_JGColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSHOU_AN_JGNull() {
+                this[this.tableTBL_ANJIAN.SHOU_AN_JGColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsLI_JUANNull() {
+                return this.IsNull(this.tableTBL_ANJIAN.LI_JUANColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetLI_JUANNull() {
+                this[this.tableTBL_ANJIAN.LI_JUANColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSHOU_AN_SJNull() {
+                return this.IsNull(this.tableTBL_ANJIAN.SHOU_AN_SJColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSHOU_AN_SJNull() {
+                this[this.tableTBL_ANJIAN.SHOU_AN_SJColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsDENG_BAONull() {
+                return this.IsNull(this.tableTBL_ANJIAN.DENG_BAOColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetDENG_BAONull() {
+                this[this.tableTBL_ANJIAN.DENG_BAOColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFA_SONGNull() {
+                return this.IsNull(this.tableTBL_ANJIAN.FA_SONGColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFA_SONGNull() {
+                this[this.tableTBL_ANJIAN.FA_SONGColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFA_MONull() {
+                return this.IsNull(this.tableTBL_ANJIAN.FA_MOColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFA_MONull() {
+                this[this.tableTBL_ANJIAN.FA_MOColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFA_KOUNull() {
+                return this.IsNull(this.tableTBL_ANJIAN.FA_KOUColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFA_KOUNull() {
+                this[this.tableTBL_ANJIAN.FA_KOUColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFA_WEINull() {
+                return this.IsNull(this.tableTBL_ANJIAN.FA_WEIColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFA_WEINull() {
+                this[this.tableTBL_ANJIAN.FA_WEIColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTING_QUAN_GNull() {
+                return this.IsNull(this.tableTBL_ANJIAN.TING_QUAN_GColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTING_QUAN_GNull() {
+                this[this.tableTBL_ANJIAN.TING_QUAN_GColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTING_SHEN_LNull() {
+                return this.IsNull(this.tableTBL_ANJIAN.TING_SHEN_LColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTING_SHEN_LNull() {
+                this[this.tableTBL_ANJIAN.TING_SHEN_LColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTING_BUNull() {
+                return this.IsNull(this.tableTBL_ANJIAN.TING_BUColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTING_BUNull() {
+                this[this.tableTBL_ANJIAN.TING_BUColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTING_TONGNull() {
+                return this.IsNull(this.tableTBL_ANJIAN.TING_TONGColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTING_TONGNull() {
+                this[this.tableTBL_ANJIAN.TING_TONGColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsTING_ZHENG_BLNull() {
+                return this.IsNull(this.tableTBL_ANJIAN.TING_ZHENG_BLColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetTING_ZHENG_BLNull() {
+                this[this.tableTBL_ANJIAN.TING_ZHENG_BLColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsZE_GAINull() {
+                return this.IsNull(this.tableTBL_ANJIAN.ZE_GAIColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetZE_GAINull() {
+                this[this.tableTBL_ANJIAN.ZE_GAIColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsJIE_TONGNull() {
+                return this.IsNull(this.tableTBL_ANJIAN.JIE_TONGColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetJIE_TONGNull() {
+                this[this.tableTBL_ANJIAN.JIE_TONGColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsJIE_QIANGNull() {
+                return this.IsNull(this.tableTBL_ANJIAN.JIE_QIANGColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetJIE_QIANGNull() {
+                this[this.tableTBL_ANJIAN.JIE_QIANGColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsZHONG_FANull() {
+                return this.IsNull(this.tableTBL_ANJIAN.ZHONG_FAColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetZHONG_FANull() {
+                this[this.tableTBL_ANJIAN.ZHONG_FAColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFA_SHENNull() {
+                return this.IsNull(this.tableTBL_ANJIAN.FA_SHENColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFA_SHENNull() {
+                this[this.tableTBL_ANJIAN.FA_SHENColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsJIAN_WEINull() {
+                return this.IsNull(this.tableTBL_ANJIAN.JIAN_WEIColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetJIAN_WEINull() {
+                this[this.tableTBL_ANJIAN.JIAN_WEIColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFA_GAONull() {
+                return this.IsNull(this.tableTBL_ANJIAN.FA_GAOColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFA_GAONull() {
+                this[this.tableTBL_ANJIAN.FA_GAOColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsCHU_FANull() {
+                return this.IsNull(this.tableTBL_ANJIAN.CHU_FAColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetCHU_FANull() {
+                this[this.tableTBL_ANJIAN.CHU_FAColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsSHANG_CHUAN_IDNull() {
+                return this.IsNull(this.tableTBL_ANJIAN.SHANG_CHUAN_IDColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetSHANG_CHUAN_IDNull() {
+                this[this.tableTBL_ANJIAN.SHANG_CHUAN_IDColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBIAO_SHINull() {
+                return this.IsNull(this.tableTBL_ANJIAN.BIAO_SHIColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBIAO_SHINull() {
+                this[this.tableTBL_ANJIAN.BIAO_SHIColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFA_KUANNull() {
+                return this.IsNull(this.tableTBL_ANJIAN.FA_KUANColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFA_KUANNull() {
+                this[this.tableTBL_ANJIAN.FA_KUANColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFA_MO_MCNull() {
+                return this.IsNull(this.tableTBL_ANJIAN.FA_MO_MCColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFA_MO_MCNull() {
+                this[this.tableTBL_ANJIAN.FA_MO_MCColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFA_MO_ZCNull() {
+                return this.IsNull(this.tableTBL_ANJIAN.FA_MO_ZCColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFA_MO_ZCNull() {
+                this[this.tableTBL_ANJIAN.FA_MO_ZCColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsFA_MO_HLMNull() {
+                return this.IsNull(this.tableTBL_ANJIAN.FA_MO_HLMColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetFA_MO_HLMNull() {
+                this[this.tableTBL_ANJIAN.FA_MO_HLMColumn] = global::System.Convert.DBNull;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public bool IsBEI_ZHUNull() {
+                return this.IsNull(this.tableTBL_ANJIAN.BEI_ZHUColumn);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void SetBEI_ZHUNull() {
+                this[this.tableTBL_ANJIAN.BEI_ZHUColumn] = global::System.Convert.DBNull;
+            }
         }
     }
 }

@@ -7,6 +7,317 @@ namespace IxlaRix.YunShu.Model {
         ///类型化 DataTable 的表示形式。
         ///</summary>
         public partial class TBL_ANJIAN_YIJIANDataTable : global::System.Data.DataTable, global::System.Collections.IEnumerable {
+            
+            private global::System.Data.DataColumn columnID_AN_JIAN;
+            
+            private global::System.Data.DataColumn columnFA_YI_JG;
+            
+            private global::System.Data.DataColumn columnFA_YI_SJ;
+            
+            private global::System.Data.DataColumn columnFA_YI_BH;
+            
+            private global::System.Data.DataColumn columnXING_ZHI;
+            
+            private global::System.Data.DataColumn columnZHI_FA_R;
+            
+            private global::System.Data.DataColumn columnKAI_SHI;
+            
+            private global::System.Data.DataColumn columnJIE_SHU;
+            
+            private global::System.Data.DataColumn columnXING_MING;
+            
+            private global::System.Data.DataColumn columnXING_BIE;
+            
+            private global::System.Data.DataColumn columnNIAN_LING;
+            
+            private global::System.Data.DataColumn columnDAN_WEI;
+            
+            private global::System.Data.DataColumn columnZHU_ZHI;
+            
+            private global::System.Data.DataColumn columnMING_CHENG;
+            
+            private global::System.Data.DataColumn columnDI_ZHI;
+            
+            private global::System.Data.DataColumn columnFA_REN;
+            
+            private global::System.Data.DataColumn columnZHI_WU;
+            
+            private global::System.Data.DataColumn columnJIAN_YAO_AQ;
+            
+            private global::System.Data.DataColumn columnZHI_FA_RYJ;
+            
+            private global::System.Data.DataColumn columnZHI_FA_RQM;
+            
+            private global::System.Data.DataColumn columnZHI_FA_RSJ;
+            
+            private global::System.Data.DataColumn columnFA_ZHI_GZJGYJ;
+            
+            private global::System.Data.DataColumn columnFA_ZHI_GZJG;
+            
+            private global::System.Data.DataColumn columnFA_ZHI_GZJGSJ;
+            
+            private global::System.Data.DataColumn columnJUE_DINGS;
+            
+            private global::System.Data.DataColumn columnFU_ZE_R;
+            
+            private global::System.Data.DataColumn columnFU_ZE_RSJ;
+            
+            private global::System.Data.DataColumn columnSHANG_CHUAN_ID;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TBL_ANJIAN_YIJIANDataTable() {
+                this.TableName = "TBL_ANJIAN_YIJIAN";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            internal TBL_ANJIAN_YIJIANDataTable(global::System.Data.DataTable table) {
+                this.TableName = table.TableName;
+                if ((table.CaseSensitive != table.DataSet.CaseSensitive)) {
+                    this.CaseSensitive = table.CaseSensitive;
+                }
+                if ((table.Locale.ToString() != table.DataSet.Locale.ToString())) {
+                    this.Locale = table.Locale;
+                }
+                if ((table.Namespace != table.DataSet.Namespace)) {
+                    this.Namespace = table.Namespace;
+                }
+                this.Prefix = table.Prefix;
+                this.MinimumCapacity = table.MinimumCapacity;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            protected TBL_ANJIAN_YIJIANDataTable(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                    base(info, context) {
+                this.InitVars();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ID_AN_JIANColumn {
+                get {
+                    return this.columnID_AN_JIAN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FA_YI_JGColumn {
+                get {
+                    return this.columnFA_YI_JG;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FA_YI_SJColumn {
+                get {
+                    return this.columnFA_YI_SJ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FA_YI_BHColumn {
+                get {
+                    return this.columnFA_YI_BH;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn XING_ZHIColumn {
+                get {
+                    return this.columnXING_ZHI;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZHI_FA_RColumn {
+                get {
+                    return this.columnZHI_FA_R;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn KAI_SHIColumn {
+                get {
+                    return this.columnKAI_SHI;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn JIE_SHUColumn {
+                get {
+                    return this.columnJIE_SHU;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn XING_MINGColumn {
+                get {
+                    return this.columnXING_MING;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn XING_BIEColumn {
+                get {
+                    return this.columnXING_BIE;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn NIAN_LINGColumn {
+                get {
+                    return this.columnNIAN_LING;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DAN_WEIColumn {
+                get {
+                    return this.columnDAN_WEI;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZHU_ZHIColumn {
+                get {
+                    return this.columnZHU_ZHI;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn MING_CHENGColumn {
+                get {
+                    return this.columnMING_CHENG;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn DI_ZHIColumn {
+                get {
+                    return this.columnDI_ZHI;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FA_RENColumn {
+                get {
+                    return this.columnFA_REN;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZHI_WUColumn {
+                get {
+                    return this.columnZHI_WU;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn JIAN_YAO_AQColumn {
+                get {
+                    return this.columnJIAN_YAO_AQ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZHI_FA_RYJColumn {
+                get {
+                    return this.columnZHI_FA_RYJ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZHI_FA_RQMColumn {
+                get {
+                    return this.columnZHI_FA_RQM;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn ZHI_FA_RSJColumn {
+                get {
+                    return this.columnZHI_FA_RSJ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FA_ZHI_GZJGYJColumn {
+                get {
+                    return this.columnFA_ZHI_GZJGYJ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FA_ZHI_GZJGColumn {
+                get {
+                    return this.columnFA_ZHI_GZJG;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FA_ZHI_GZJGSJColumn {
+                get {
+                    return this.columnFA_ZHI_GZJGSJ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn JUE_DINGSColumn {
+                get {
+                    return this.columnJUE_DINGS;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FU_ZE_RColumn {
+                get {
+                    return this.columnFU_ZE_R;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn FU_ZE_RSJColumn {
+                get {
+                    return this.columnFU_ZE_RSJ;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataColumn SHANG_CHUAN_IDColumn {
+                get {
+                    return this.columnSHANG_CHUAN_ID;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.ComponentModel.Browsable(false)]
+            public int Count {
+                get {
+                    return this.Rows.Count;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TBL_ANJIAN_YIJIANRow this[int index] {
+                get {
+                    return ((TBL_ANJIAN_YIJIANRow)(this.Rows[index]));
+                }
+            }
+            
+            public event TBL_ANJIAN_YIJIANRowChangeEventHandler TBL_ANJIAN_YIJIANRowChanging;
+            
+            public event TBL_ANJIAN_YIJIANRowChangeEventHandler TBL_ANJIAN_YIJIANRowChanged;
+            
+            public event TBL_ANJIAN_YIJIANRowChangeEventHandler TBL_ANJIAN_YIJIANRowDeleting;
+            
+            public event TBL_ANJIAN_YIJIANRowChangeEventHandler TBL_ANJIAN_YIJIANRowDeleted;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public void AddTBL_ANJIAN_YIJIANRow(TBL_ANJIAN_YIJIANRow row) {
+                this.Rows.Add(row);
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public TBL_ANJIAN_YIJIANRow AddTBL_ANJIAN_YIJIANRow(string ID_AN_JIAN, string FA_YI_JG, string FA_YI_SJ, string FA_YI_BH, string XING_ZHI, string ZHI_FA_R, string KAI_SHI, string JIE_SHU, string XING_MING, string XING_BIE, string NIAN_LING, string DAN_WEI, string ZHU_ZHI, string MING_CHENG, string DI_ZHI, string FA_REN, string ZHI_WU, string JIAN_YAO_AQ, string ZHI_FA_RYJ, string ZHI_FA_RQM, string ZHI_FA_RSJ, string FA_ZHI_GZJGYJ, string FA_ZHI_GZJG, string FA_ZHI_GZJGSJ, string JUE_DINGS, string FU_ZE_R, string FU_ZE_RSJ, string SHANG_CHUAN_ID) {
                 TBL_ANJIAN_YIJIANRow rowTBL_ANJIAN_YIJIANRow = ((TBL_ANJIAN_YIJIANRow)(this.NewRow()));

@@ -142,29 +142,29 @@ namespace IxlaRix.YunShu.Model {
             
             protected override void OnRowChanged(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.bh != null)) {
-                    this.bh(this, new TBL_ANJIAN_JUEDINGRowChangeEvent(((TBL_ANJIAN_JUEDINGRow)(e.Row)), e.Action));
+                if ((this.TBL_ANJIAN_JUEDINGRowChanged != null)) {
+                    this.TBL_ANJIAN_JUEDINGRowChanged(this, new TBL_ANJIAN_JUEDINGRowChangeEvent(((TBL_ANJIAN_JUEDINGRow)(e.Row)), e.Action));
                 }
             }
             
             protected override void OnRowChanging(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.bg != null)) {
-                    this.bg(this, new TBL_ANJIAN_JUEDINGRowChangeEvent(((TBL_ANJIAN_JUEDINGRow)(e.Row)), e.Action));
+                if ((this.TBL_ANJIAN_JUEDINGRowChanging != null)) {
+                    this.TBL_ANJIAN_JUEDINGRowChanging(this, new TBL_ANJIAN_JUEDINGRowChangeEvent(((TBL_ANJIAN_JUEDINGRow)(e.Row)), e.Action));
                 }
             }
             
             protected override void OnRowDeleted(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.bj != null)) {
-                    this.bj(this, new TBL_ANJIAN_JUEDINGRowChangeEvent(((TBL_ANJIAN_JUEDINGRow)(e.Row)), e.Action));
+                if ((this.TBL_ANJIAN_JUEDINGRowDeleted != null)) {
+                    this.TBL_ANJIAN_JUEDINGRowDeleted(this, new TBL_ANJIAN_JUEDINGRowChangeEvent(((TBL_ANJIAN_JUEDINGRow)(e.Row)), e.Action));
                 }
             }
             
             protected override void OnRowDeleting(System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.bi != null)) {
-                    this.bi(this, new TBL_ANJIAN_JUEDINGRowChangeEvent(((TBL_ANJIAN_JUEDINGRow)(e.Row)), e.Action));
+                if ((this.TBL_ANJIAN_JUEDINGRowDeleting != null)) {
+                    this.TBL_ANJIAN_JUEDINGRowDeleting(this, new TBL_ANJIAN_JUEDINGRowChangeEvent(((TBL_ANJIAN_JUEDINGRow)(e.Row)), e.Action));
                 }
             }
             

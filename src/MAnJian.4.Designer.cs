@@ -12,6 +12,428 @@ namespace IxlaRix.YunShu.Model {
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
     public partial class MAnJian : global::System.Data.DataSet {
+        
+        private TBL_ANJIANDataTable tableTBL_ANJIAN;
+        
+        private TBL_ANJIAN_LIANDataTable tableTBL_ANJIAN_LIAN;
+        
+        private TBL_ANJIAN_KANJIANDataTable tableTBL_ANJIAN_KANJIAN;
+        
+        private TBL_ANJIAN_XUNWENDataTable tableTBL_ANJIAN_XUNWEN;
+        
+        private TBL_ANJIAN_YIJIANDataTable tableTBL_ANJIAN_YIJIAN;
+        
+        private TBL_ANJIAN_JUEDINGDataTable tableTBL_ANJIAN_JUEDING;
+        
+        private TBL_ANJIAN_DANGFADataTable tableTBL_ANJIAN_DANGFA;
+        
+        private global::System.Data.SchemaSerializationMode _schemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public MAnJian() {
+            this.BeginInit();
+            this.InitClass();
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            base.Relations.CollectionChanged += schemaChangedHandler;
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected MAnJian(global::System.Runtime.Serialization.SerializationInfo info, global::System.Runtime.Serialization.StreamingContext context) : 
+                base(info, context, false) {
+            if ((this.IsBinarySerialized(info, context) == true)) {
+                this.InitVars(false);
+                global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler1 = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+                this.Tables.CollectionChanged += schemaChangedHandler1;
+                this.Relations.CollectionChanged += schemaChangedHandler1;
+                return;
+            }
+            string strSchema = ((string)(info.GetValue("XmlSchema", typeof(string))));
+            if ((this.DetermineSchemaSerializationMode(info, context) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+                if ((ds.Tables["TBL_ANJIAN"] != null)) {
+                    base.Tables.Add(new TBL_ANJIANDataTable(ds.Tables["TBL_ANJIAN"]));
+                }
+                if ((ds.Tables["TBL_ANJIAN_LIAN"] != null)) {
+                    base.Tables.Add(new TBL_ANJIAN_LIANDataTable(ds.Tables["TBL_ANJIAN_LIAN"]));
+                }
+                if ((ds.Tables["TBL_ANJIAN_KANJIAN"] != null)) {
+                    base.Tables.Add(new TBL_ANJIAN_KANJIANDataTable(ds.Tables["TBL_ANJIAN_KANJIAN"]));
+                }
+                if ((ds.Tables["TBL_ANJIAN_XUNWEN"] != null)) {
+                    base.Tables.Add(new TBL_ANJIAN_XUNWENDataTable(ds.Tables["TBL_ANJIAN_XUNWEN"]));
+                }
+                if ((ds.Tables["TBL_ANJIAN_YIJIAN"] != null)) {
+                    base.Tables.Add(new TBL_ANJIAN_YIJIANDataTable(ds.Tables["TBL_ANJIAN_YIJIAN"]));
+                }
+                if ((ds.Tables["TBL_ANJIAN_JUEDING"] != null)) {
+                    base.Tables.Add(new TBL_ANJIAN_JUEDINGDataTable(ds.Tables["TBL_ANJIAN_JUEDING"]));
+                }
+                if ((ds.Tables["TBL_ANJIAN_DANGFA"] != null)) {
+                    base.Tables.Add(new TBL_ANJIAN_DANGFADataTable(ds.Tables["TBL_ANJIAN_DANGFA"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXmlSchema(new global::System.Xml.XmlTextReader(new global::System.IO.StringReader(strSchema)));
+            }
+            this.GetSerializationData(info, context);
+            global::System.ComponentModel.CollectionChangeEventHandler schemaChangedHandler = new global::System.ComponentModel.CollectionChangeEventHandler(this.SchemaChanged);
+            base.Tables.CollectionChanged += schemaChangedHandler;
+            this.Relations.CollectionChanged += schemaChangedHandler;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TBL_ANJIANDataTable TBL_ANJIAN {
+            get {
+                return this.tableTBL_ANJIAN;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TBL_ANJIAN_LIANDataTable TBL_ANJIAN_LIAN {
+            get {
+                return this.tableTBL_ANJIAN_LIAN;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TBL_ANJIAN_KANJIANDataTable TBL_ANJIAN_KANJIAN {
+            get {
+                return this.tableTBL_ANJIAN_KANJIAN;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TBL_ANJIAN_XUNWENDataTable TBL_ANJIAN_XUNWEN {
+            get {
+                return this.tableTBL_ANJIAN_XUNWEN;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TBL_ANJIAN_YIJIANDataTable TBL_ANJIAN_YIJIAN {
+            get {
+                return this.tableTBL_ANJIAN_YIJIAN;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TBL_ANJIAN_JUEDINGDataTable TBL_ANJIAN_JUEDING {
+            get {
+                return this.tableTBL_ANJIAN_JUEDING;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public TBL_ANJIAN_DANGFADataTable TBL_ANJIAN_DANGFA {
+            get {
+                return this.tableTBL_ANJIAN_DANGFA;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.Browsable(true)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Visible)]
+        public override global::System.Data.SchemaSerializationMode SchemaSerializationMode {
+            get {
+                return this._schemaSerializationMode;
+            }
+            set {
+                this._schemaSerializationMode = value;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new global::System.Data.DataTableCollection Tables {
+            get {
+                return base.Tables;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Hidden)]
+        public new global::System.Data.DataRelationCollection Relations {
+            get {
+                return base.Relations;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void InitializeDerivedDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public override global::System.Data.DataSet Clone() {
+            MAnJian cln = ((MAnJian)(base.Clone()));
+            cln.InitVars();
+            cln.SchemaSerializationMode = this.SchemaSerializationMode;
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeTables() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override bool ShouldSerializeRelations() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override void ReadXmlSerializable(global::System.Xml.XmlReader reader) {
+            if ((this.DetermineSchemaSerializationMode(reader) == global::System.Data.SchemaSerializationMode.IncludeSchema)) {
+                this.Reset();
+                global::System.Data.DataSet ds = new global::System.Data.DataSet();
+                ds.ReadXml(reader);
+                if ((ds.Tables["TBL_ANJIAN"] != null)) {
+                    base.Tables.Add(new TBL_ANJIANDataTable(ds.Tables["TBL_ANJIAN"]));
+                }
+                if ((ds.Tables["TBL_ANJIAN_LIAN"] != null)) {
+                    base.Tables.Add(new TBL_ANJIAN_LIANDataTable(ds.Tables["TBL_ANJIAN_LIAN"]));
+                }
+                if ((ds.Tables["TBL_ANJIAN_KANJIAN"] != null)) {
+                    base.Tables.Add(new TBL_ANJIAN_KANJIANDataTable(ds.Tables["TBL_ANJIAN_KANJIAN"]));
+                }
+                if ((ds.Tables["TBL_ANJIAN_XUNWEN"] != null)) {
+                    base.Tables.Add(new TBL_ANJIAN_XUNWENDataTable(ds.Tables["TBL_ANJIAN_XUNWEN"]));
+                }
+                if ((ds.Tables["TBL_ANJIAN_YIJIAN"] != null)) {
+                    base.Tables.Add(new TBL_ANJIAN_YIJIANDataTable(ds.Tables["TBL_ANJIAN_YIJIAN"]));
+                }
+                if ((ds.Tables["TBL_ANJIAN_JUEDING"] != null)) {
+                    base.Tables.Add(new TBL_ANJIAN_JUEDINGDataTable(ds.Tables["TBL_ANJIAN_JUEDING"]));
+                }
+                if ((ds.Tables["TBL_ANJIAN_DANGFA"] != null)) {
+                    base.Tables.Add(new TBL_ANJIAN_DANGFADataTable(ds.Tables["TBL_ANJIAN_DANGFA"]));
+                }
+                this.DataSetName = ds.DataSetName;
+                this.Prefix = ds.Prefix;
+                this.Namespace = ds.Namespace;
+                this.Locale = ds.Locale;
+                this.CaseSensitive = ds.CaseSensitive;
+                this.EnforceConstraints = ds.EnforceConstraints;
+                this.Merge(ds, false, global::System.Data.MissingSchemaAction.Add);
+                this.InitVars();
+            }
+            else {
+                this.ReadXml(reader);
+                this.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        protected override global::System.Xml.Schema.XmlSchema GetSchemaSerializable() {
+            global::System.IO.MemoryStream stream = new global::System.IO.MemoryStream();
+            this.WriteXmlSchema(new global::System.Xml.XmlTextWriter(stream, null));
+            stream.Position = 0;
+            return global::System.Xml.Schema.XmlSchema.Read(new global::System.Xml.XmlTextReader(stream), null);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars() {
+            this.InitVars(true);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        internal void InitVars(bool initTable) {
+            this.tableTBL_ANJIAN = ((TBL_ANJIANDataTable)(base.Tables["TBL_ANJIAN"]));
+            if ((initTable == true)) {
+                if ((this.tableTBL_ANJIAN != null)) {
+                    this.tableTBL_ANJIAN.InitVars();
+                }
+            }
+            this.tableTBL_ANJIAN_LIAN = ((TBL_ANJIAN_LIANDataTable)(base.Tables["TBL_ANJIAN_LIAN"]));
+            if ((initTable == true)) {
+                if ((this.tableTBL_ANJIAN_LIAN != null)) {
+                    this.tableTBL_ANJIAN_LIAN.InitVars();
+                }
+            }
+            this.tableTBL_ANJIAN_KANJIAN = ((TBL_ANJIAN_KANJIANDataTable)(base.Tables["TBL_ANJIAN_KANJIAN"]));
+            if ((initTable == true)) {
+                if ((this.tableTBL_ANJIAN_KANJIAN != null)) {
+                    this.tableTBL_ANJIAN_KANJIAN.InitVars();
+                }
+            }
+            this.tableTBL_ANJIAN_XUNWEN = ((TBL_ANJIAN_XUNWENDataTable)(base.Tables["TBL_ANJIAN_XUNWEN"]));
+            if ((initTable == true)) {
+                if ((this.tableTBL_ANJIAN_XUNWEN != null)) {
+                    this.tableTBL_ANJIAN_XUNWEN.InitVars();
+                }
+            }
+            this.tableTBL_ANJIAN_YIJIAN = ((TBL_ANJIAN_YIJIANDataTable)(base.Tables["TBL_ANJIAN_YIJIAN"]));
+            if ((initTable == true)) {
+                if ((this.tableTBL_ANJIAN_YIJIAN != null)) {
+                    this.tableTBL_ANJIAN_YIJIAN.InitVars();
+                }
+            }
+            this.tableTBL_ANJIAN_JUEDING = ((TBL_ANJIAN_JUEDINGDataTable)(base.Tables["TBL_ANJIAN_JUEDING"]));
+            if ((initTable == true)) {
+                if ((this.tableTBL_ANJIAN_JUEDING != null)) {
+                    this.tableTBL_ANJIAN_JUEDING.InitVars();
+                }
+            }
+            this.tableTBL_ANJIAN_DANGFA = ((TBL_ANJIAN_DANGFADataTable)(base.Tables["TBL_ANJIAN_DANGFA"]));
+            if ((initTable == true)) {
+                if ((this.tableTBL_ANJIAN_DANGFA != null)) {
+                    this.tableTBL_ANJIAN_DANGFA.InitVars();
+                }
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void InitClass() {
+            this.DataSetName = "MAnJian";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/MAnJian.xsd";
+            this.EnforceConstraints = true;
+            this.SchemaSerializationMode = global::System.Data.SchemaSerializationMode.IncludeSchema;
+            this.tableTBL_ANJIAN = new TBL_ANJIANDataTable();
+            base.Tables.Add(this.tableTBL_ANJIAN);
+            this.tableTBL_ANJIAN_LIAN = new TBL_ANJIAN_LIANDataTable();
+            base.Tables.Add(this.tableTBL_ANJIAN_LIAN);
+            this.tableTBL_ANJIAN_KANJIAN = new TBL_ANJIAN_KANJIANDataTable();
+            base.Tables.Add(this.tableTBL_ANJIAN_KANJIAN);
+            this.tableTBL_ANJIAN_XUNWEN = new TBL_ANJIAN_XUNWENDataTable();
+            base.Tables.Add(this.tableTBL_ANJIAN_XUNWEN);
+            this.tableTBL_ANJIAN_YIJIAN = new TBL_ANJIAN_YIJIANDataTable();
+            base.Tables.Add(this.tableTBL_ANJIAN_YIJIAN);
+            this.tableTBL_ANJIAN_JUEDING = new TBL_ANJIAN_JUEDINGDataTable();
+            base.Tables.Add(this.tableTBL_ANJIAN_JUEDING);
+            this.tableTBL_ANJIAN_DANGFA = new TBL_ANJIAN_DANGFADataTable();
+            base.Tables.Add(this.tableTBL_ANJIAN_DANGFA);
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeTBL_ANJIAN() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeTBL_ANJIAN_LIAN() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeTBL_ANJIAN_KANJIAN() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeTBL_ANJIAN_XUNWEN() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeTBL_ANJIAN_YIJIAN() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeTBL_ANJIAN_JUEDING() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private bool ShouldSerializeTBL_ANJIAN_DANGFA() {
+            return false;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        private void SchemaChanged(object sender, global::System.ComponentModel.CollectionChangeEventArgs e) {
+            if ((e.Action == global::System.ComponentModel.CollectionChangeAction.Remove)) {
+                this.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        public static global::System.Xml.Schema.XmlSchemaComplexType GetTypedDataSetSchema(global::System.Xml.Schema.XmlSchemaSet xs) {
+            MAnJian ds = new MAnJian();
+            global::System.Xml.Schema.XmlSchemaComplexType type = new global::System.Xml.Schema.XmlSchemaComplexType();
+            global::System.Xml.Schema.XmlSchemaSequence sequence = new global::System.Xml.Schema.XmlSchemaSequence();
+            global::System.Xml.Schema.XmlSchemaAny any = new global::System.Xml.Schema.XmlSchemaAny();
+            any.Namespace = ds.Namespace;
+            sequence.Items.Add(any);
+            type.Particle = sequence;
+            global::System.Xml.Schema.XmlSchema dsSchema = ds.GetSchemaSerializable();
+            if (xs.Contains(dsSchema.TargetNamespace)) {
+                global::System.IO.MemoryStream s1 = new global::System.IO.MemoryStream();
+                global::System.IO.MemoryStream s2 = new global::System.IO.MemoryStream();
+                try {
+                    global::System.Xml.Schema.XmlSchema schema = null;
+                    dsSchema.Write(s1);
+                    for (global::System.Collections.IEnumerator schemas = xs.Schemas(dsSchema.TargetNamespace).GetEnumerator(); schemas.MoveNext(); ) {
+                        schema = ((global::System.Xml.Schema.XmlSchema)(schemas.Current));
+                        s2.SetLength(0);
+                        schema.Write(s2);
+                        if ((s1.Length == s2.Length)) {
+                            s1.Position = 0;
+                            s2.Position = 0;
+                            for (; ((s1.Position != s1.Length) 
+                                        && (s1.ReadByte() == s2.ReadByte())); ) {
+                                ;
+                            }
+                            if ((s1.Position == s1.Length)) {
+                                return type;
+                            }
+                        }
+                    }
+                }
+                finally {
+                    if ((s1 != null)) {
+                        s1.Close();
+                    }
+                    if ((s2 != null)) {
+                        s2.Close();
+                    }
+                }
+            }
+            xs.Add(dsSchema);
+            return type;
+        }
+        
+        public delegate void TBL_ANJIANRowChangeEventHandler(object sender, TBL_ANJIANRowChangeEvent e);
+        
+        public delegate void TBL_ANJIAN_LIANRowChangeEventHandler(object sender, TBL_ANJIAN_LIANRowChangeEvent e);
+        
+        public delegate void TBL_ANJIAN_KANJIANRowChangeEventHandler(object sender, TBL_ANJIAN_KANJIANRowChangeEvent e);
+        
+        public delegate void TBL_ANJIAN_XUNWENRowChangeEventHandler(object sender, TBL_ANJIAN_XUNWENRowChangeEvent e);
+        
+        public delegate void TBL_ANJIAN_YIJIANRowChangeEventHandler(object sender, TBL_ANJIAN_YIJIANRowChangeEvent e);
+        
+        public delegate void TBL_ANJIAN_JUEDINGRowChangeEventHandler(object sender, TBL_ANJIAN_JUEDINGRowChangeEvent e);
+        
+        public delegate void TBL_ANJIAN_DANGFARowChangeEventHandler(object sender, TBL_ANJIAN_DANGFARowChangeEvent e);
+        
         /// <summary>
         ///Represents strongly named DataRow class.
         ///</summary>
@@ -1332,6 +1754,223 @@ namespace IxlaRix.YunShu.Model {
         public partial class TBL_ANJIAN_DANGFARow : global::System.Data.DataRow {
             
             private TBL_ANJIAN_DANGFADataTable tableTBL_ANJIAN_DANGFA;
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class TBL_ANJIANRowChangeEvent : global::System.EventArgs {
+            
+            private TBL_ANJIANRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TBL_ANJIANRowChangeEvent(TBL_ANJIANRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TBL_ANJIANRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class TBL_ANJIAN_LIANRowChangeEvent : global::System.EventArgs {
+            
+            private TBL_ANJIAN_LIANRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TBL_ANJIAN_LIANRowChangeEvent(TBL_ANJIAN_LIANRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TBL_ANJIAN_LIANRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class TBL_ANJIAN_KANJIANRowChangeEvent : global::System.EventArgs {
+            
+            private TBL_ANJIAN_KANJIANRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TBL_ANJIAN_KANJIANRowChangeEvent(TBL_ANJIAN_KANJIANRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TBL_ANJIAN_KANJIANRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class TBL_ANJIAN_XUNWENRowChangeEvent : global::System.EventArgs {
+            
+            private TBL_ANJIAN_XUNWENRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TBL_ANJIAN_XUNWENRowChangeEvent(TBL_ANJIAN_XUNWENRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TBL_ANJIAN_XUNWENRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class TBL_ANJIAN_YIJIANRowChangeEvent : global::System.EventArgs {
+            
+            private TBL_ANJIAN_YIJIANRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TBL_ANJIAN_YIJIANRowChangeEvent(TBL_ANJIAN_YIJIANRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TBL_ANJIAN_YIJIANRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class TBL_ANJIAN_JUEDINGRowChangeEvent : global::System.EventArgs {
+            
+            private TBL_ANJIAN_JUEDINGRow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TBL_ANJIAN_JUEDINGRowChangeEvent(TBL_ANJIAN_JUEDINGRow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TBL_ANJIAN_JUEDINGRow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Row event argument class
+        ///</summary>
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "2.0.0.0")]
+        public class TBL_ANJIAN_DANGFARowChangeEvent : global::System.EventArgs {
+            
+            private TBL_ANJIAN_DANGFARow eventRow;
+            
+            private global::System.Data.DataRowAction eventAction;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TBL_ANJIAN_DANGFARowChangeEvent(TBL_ANJIAN_DANGFARow row, global::System.Data.DataRowAction action) {
+                this.eventRow = row;
+                this.eventAction = action;
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public TBL_ANJIAN_DANGFARow Row {
+                get {
+                    return this.eventRow;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            public global::System.Data.DataRowAction Action {
+                get {
+                    return this.eventAction;
+                }
+            }
         }
     }
 }

@@ -41,6 +41,13 @@ namespace IxlaRix.YunShu.Model {
         }
         
         [global::System.Diagnostics.DebuggerNonUserCode()]
+        public override global::System.Data.DataSet Clone() {
+            Myunshu cln = ((Myunshu)(base.Clone()));
+            cln.InitVars();
+            return cln;
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCode()]
         internal void InitVars() {
             this.tableTBL_YUNSHU_ZHENG = ((TBL_YUNSHU_ZHENGDataTable)(base.Tables["TBL_YUNSHU_ZHENG"]));
             if ((this.tableTBL_YUNSHU_ZHENG != null)) {

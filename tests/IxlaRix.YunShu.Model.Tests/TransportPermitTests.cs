@@ -35,5 +35,17 @@ namespace IxlaRix.YunShu.Model.Tests
             Assert.Equal(new[] { "落叶松", "红松" }, picked);
             Assert.Equal(30.5m, volume);
         }
+
+        [Fact]
+        public void CopyOfThePermitsShowsThemThroughTheTypedTables()
+        {
+            Myunshu ds = new Myunshu();
+            ds.TBL_YUNSHU_ZHENG.AddTBL_YUNSHU_ZHENGRow("YSZ2026001");
+
+            Myunshu copy = (Myunshu)ds.Copy();
+
+            Assert.Same(copy.Tables["TBL_YUNSHU_ZHENG"], copy.TBL_YUNSHU_ZHENG);
+            Assert.Equal("YSZ2026001", copy.TBL_YUNSHU_ZHENG[0].YSZ_BH);
+        }
     }
 }

@@ -109,32 +109,32 @@ namespace IxlaRix.YunShu.Model {
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanged(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanged(e);
-                if ((this.bl != null)) {
-                    this.bl(this, new TBL_ANJIAN_LIANRowChangeEvent(((TBL_ANJIAN_LIANRow)(e.Row)), e.Action));
+                if ((this.rowChangedHandler != null)) {
+                    this.rowChangedHandler(this, new TBL_ANJIAN_LIANRowChangeEvent(((TBL_ANJIAN_LIANRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowChanging(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowChanging(e);
-                if ((this.bk != null)) {
-                    this.bk(this, new TBL_ANJIAN_LIANRowChangeEvent(((TBL_ANJIAN_LIANRow)(e.Row)), e.Action));
+                if ((this.rowChangingHandler != null)) {
+                    this.rowChangingHandler(this, new TBL_ANJIAN_LIANRowChangeEvent(((TBL_ANJIAN_LIANRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleted(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleted(e);
-                if ((this.bn != null)) {
-                    this.bn(this, new TBL_ANJIAN_LIANRowChangeEvent(((TBL_ANJIAN_LIANRow)(e.Row)), e.Action));
+                if ((this.rowDeletedHandler != null)) {
+                    this.rowDeletedHandler(this, new TBL_ANJIAN_LIANRowChangeEvent(((TBL_ANJIAN_LIANRow)(e.Row)), e.Action));
                 }
             }
             
             [global::System.Diagnostics.DebuggerNonUserCode()]
             protected override void OnRowDeleting(global::System.Data.DataRowChangeEventArgs e) {
                 base.OnRowDeleting(e);
-                if ((this.bm != null)) {
-                    this.bm(this, new TBL_ANJIAN_LIANRowChangeEvent(((TBL_ANJIAN_LIANRow)(e.Row)), e.Action));
+                if ((this.rowDeletingHandler != null)) {
+                    this.rowDeletingHandler(this, new TBL_ANJIAN_LIANRowChangeEvent(((TBL_ANJIAN_LIANRow)(e.Row)), e.Action));
                 }
             }
             

@@ -253,10 +253,10 @@ namespace IxlaRix.YunShu.Model {
             private System.Data.DataColumn columnFU_ZE_RSJ;
             private System.Data.DataColumn columnBEI_ZHU;
             private System.Data.DataColumn columnSHANG_CHUAN_ID;
-            private TBL_ANJIAN_LIANRowChangeEventHandler bk;
-            private TBL_ANJIAN_LIANRowChangeEventHandler bl;
-            private TBL_ANJIAN_LIANRowChangeEventHandler bm;
-            private TBL_ANJIAN_LIANRowChangeEventHandler bn;
+            private TBL_ANJIAN_LIANRowChangeEventHandler rowChangingHandler;
+            private TBL_ANJIAN_LIANRowChangeEventHandler rowChangedHandler;
+            private TBL_ANJIAN_LIANRowChangeEventHandler rowDeletingHandler;
+            private TBL_ANJIAN_LIANRowChangeEventHandler rowDeletedHandler;
             public TBL_ANJIAN_LIANDataTable() {
                 this.TableName = "TBL_ANJIAN_LIAN";
                 this.BeginInit();
@@ -456,44 +456,44 @@ namespace IxlaRix.YunShu.Model {
             public event TBL_ANJIAN_LIANRowChangeEventHandler TBL_ANJIAN_LIANRowChanging {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bk += value;
+                    this.rowChangingHandler += value;
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bk -= value;
+                    this.rowChangingHandler -= value;
                 }
             }
             
             public event TBL_ANJIAN_LIANRowChangeEventHandler TBL_ANJIAN_LIANRowChanged {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bl += value;
+                    this.rowChangedHandler += value;
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bl -= value;
+                    this.rowChangedHandler -= value;
                 }
             }
             
             public event TBL_ANJIAN_LIANRowChangeEventHandler TBL_ANJIAN_LIANRowDeleting {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bm += value;
+                    this.rowDeletingHandler += value;
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bm -= value;
+                    this.rowDeletingHandler -= value;
                 }
             }
             
             public event TBL_ANJIAN_LIANRowChangeEventHandler TBL_ANJIAN_LIANRowDeleted {
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 add {
-                    this.bn += value;
+                    this.rowDeletedHandler += value;
                 }
                 [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
                 remove {
-                    this.bn -= value;
+                    this.rowDeletedHandler -= value;
                 }
             }
             

@@ -201,8 +201,7 @@ namespace IxlaRix.YunShu.Model {
                     using (System.IO.MemoryStream s1 = new System.IO.MemoryStream())
                     using (System.IO.MemoryStream s2 = new System.IO.MemoryStream()) {
                         dsSchema.Write(s1);
-                        foreach (object existing in xs.Schemas(dsSchema.TargetNamespace)) {
-                            System.Xml.Schema.XmlSchema schema = ((System.Xml.Schema.XmlSchema)(existing));
+                        foreach (System.Xml.Schema.XmlSchema schema in xs.Schemas(dsSchema.TargetNamespace)) {
                             s2.SetLength(0);
                             schema.Write(s2);
                             if ((s1.Length != s2.Length)) {
